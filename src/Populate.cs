@@ -1,6 +1,6 @@
 /*
  * Fills the tree lazily: each time the TreeView asks for an expanded node's children, the handler
- * adds them and marks each to load on demand, so the tree grows one level per expansion.
+ * adds them and marks each above the depth limit to load on demand, so the tree grows one level per expansion.
  */
 using System.Web;
 using System.Web.Security;
@@ -17,8 +17,6 @@ public class Populate : System.Web.UI.Page
         // Limit the depth to 5 levels.
         if (e.Node.Depth > 4)
         {
-            // Depth-5 nodes still have PopulateOnDemand set, so expanding one reaches here and
-            // adds nothing.
             return;
         }
 
@@ -44,7 +42,7 @@ public class Populate : System.Web.UI.Page
             // Assume that we have child nodes if we've not exceeded the
             // depth limit. Set PopulateOnDemand to true and
             // do not actually add any child nodes.
-            newNode.PopulateOnDemand = true;
+            newNode.PopulateOnDemand = e.Node.Depth < 4;
             e.Node.ChildNodes.Add(newNode);
         }
     }
